@@ -84,6 +84,7 @@ namespace NoteWriter
             {
                 ProjectData.SetProjectError(exception1);
                 Exception exception = exception1;
+                MessageBox.Show(exception.Message, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ProjectData.ClearProjectError();
             }
         }
@@ -115,6 +116,7 @@ namespace NoteWriter
             {
                 ProjectData.SetProjectError(exception1);
                 Exception exception = exception1;
+                MessageBox.Show(exception.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ProjectData.ClearProjectError();
             }
         }

@@ -60,7 +60,7 @@ namespace NoteWriter.Tests
 
         private static Action<Form> Press(string button)
         {
-            return dialog => dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
+            return dialog => dialog.BeginInvoke(new Action(dialog.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick));
         }
 
         private static Action<Form> TypeFileName(string path)
@@ -132,6 +132,14 @@ namespace NoteWriter.Tests
             string written = File.ReadAllText(this.file);
             Assert.StartsWith(@"{\rtf", written);
             Assert.Contains("saved words", written);
+            this.Box.Text = "other words";
+            string[] shown = null;
+            using (new FileStream(this.file, FileMode.Open, FileAccess.Read, FileShare.None))
+            {
+                Answer(TypeFileName(this.file), Press("Save"), Press("OK"), dialog => shown = dialog.Controls.Cast<Control>().Select(c => c.Text).ToArray(), Press("OK"));
+                this.Click("File", "Save");
+            }
+            Assert.Equal(new[] { "OK" }, shown);
         }
 
         [Fact]
