@@ -19,10 +19,9 @@ namespace NoteWriter
                     this.RichTextBox1.ForeColor = dialog.Color;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 ProjectData.ClearProjectError();
             }
         }
@@ -54,10 +53,9 @@ namespace NoteWriter
                     this.RichTextBox1.Font = dialog.Font;
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 ProjectData.ClearProjectError();
             }
         }
@@ -80,10 +78,9 @@ namespace NoteWriter
                     this.RichTextBox1.LoadFile(dialog.FileName);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 MessageBox.Show(exception.Message, "Open", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ProjectData.ClearProjectError();
             }
@@ -112,10 +109,9 @@ namespace NoteWriter
                     this.RichTextBox1.SaveFile(dialog.FileName, RichTextBoxStreamType.RichText);
                 }
             }
-            catch (Exception exception1)
+            catch (Exception exception)
             {
-                ProjectData.SetProjectError(exception1);
-                Exception exception = exception1;
+                ProjectData.SetProjectError(exception);
                 MessageBox.Show(exception.Message, "Save", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 ProjectData.ClearProjectError();
             }
