@@ -24,12 +24,12 @@ namespace NoteWriter
             this.Label1.AutoSize = true;
             this.Label1.Location = new Point(12, 12);
             this.Label1.Name = "Label1";
-            this.Label1.Size = new Size(0x51, 13);
+            this.Label1.Size = new Size(81, 13);
             this.Label1.TabIndex = 0;
             this.Label1.Text = "NoteWriter 0.1";
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(200, 0x25);
+            base.ClientSize = new Size(200, 37);
             base.Controls.Add(this.Label1);
             base.Name = "Form2";
             base.StartPosition = FormStartPosition.CenterScreen;
